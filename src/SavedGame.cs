@@ -156,7 +156,7 @@ namespace TakatisSC
 			FileStream fs;
 			try
 			{
-				fs = File.OpenWrite(filePath);
+				fs = File.Create(filePath);
 			}
 			catch{  return WriteSettingsReturnCode.FILE_CREATION_FAILED; }
 
