@@ -131,7 +131,7 @@ namespace TakatisSC
 		/// Unknown1..3 are always written as 6502, whatever a loaded file held. Example: stage
 		/// index 3 becomes 6505.
 		/// </summary>
-		public void GetSavedGameSettingFrom2Gui(ref SavedGame.SaveGameInfo info)
+		public void GetSavedGameSettingFromGui(ref SavedGame.SaveGameInfo info)
 		{
 			SavedGame.QuasiZeroStruct(ref info);
 			if(this.rbNormal.Checked)
@@ -222,7 +222,7 @@ namespace TakatisSC
 
 			// A fresh SavedGameFile is used, so only what the controls show is written.
 			SavedGameFile sgf = new SavedGameFile();
-			this.GetSavedGameSettingFrom2Gui(ref sgf.settings);
+			this.GetSavedGameSettingFromGui(ref sgf.settings);
 			SavedGameFile.WriteSettingsReturnCode rc = sgf.WriteSettingsToFile(sfd.FileName);
 			if(rc == SavedGameFile.WriteSettingsReturnCode.FILE_CREATION_FAILED)
 			{

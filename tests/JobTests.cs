@@ -35,7 +35,7 @@ namespace TakatisSC.Tests
 		private static uint[] FromGui(MainDlg dlg)
 		{
 			SavedGame.SaveGameInfo info = new SavedGame.SaveGameInfo();
-			dlg.GetSavedGameSettingFrom2Gui(ref info);
+			dlg.GetSavedGameSettingFromGui(ref info);
 			return FileOrder(info);
 		}
 
@@ -98,7 +98,7 @@ namespace TakatisSC.Tests
 				Ctl<NumericUpDown>(dlg, "scLives").Value = 999;
 				Ctl<NumericUpDown>(dlg, "scScore").Value = 999999999;
 				SavedGameFile sgf = new SavedGameFile();
-				dlg.GetSavedGameSettingFrom2Gui(ref sgf.settings);
+				dlg.GetSavedGameSettingFromGui(ref sgf.settings);
 				Assert.Equal(SavedGameFile.WriteSettingsReturnCode.OK, sgf.WriteSettingsToFile(path));
 			}
 			byte[] bytes = File.ReadAllBytes(path);
