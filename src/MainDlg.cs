@@ -116,15 +116,15 @@ namespace TakatisSC
 					break;
 			}
 			this.cbStage.SelectedIndex = (int)info.Stage - (int)SavedGame.ObfuscationValue;
-			// The subtraction is done in uint. Validation keeps Lives at or above 6502, so it does
-			// not wrap.
+			// The subtractions for the four counters are done in uint. Validation keeps them at or
+			// above 6502, so they do not wrap.
 			this.scLives.Value = info.Lives-SavedGame.ObfuscationValue;
 			this.tbSpreadShot.Value = (int)info.SpreadShot- (int)SavedGame.ObfuscationValue;
 			this.tbLaser.Value = (int)info.Laser- (int)SavedGame.ObfuscationValue;
 			this.tbBounce.Value = (int)info.Bounce- (int)SavedGame.ObfuscationValue;
-			this.scMissles.Value = (int)info.Missles- (int)SavedGame.ObfuscationValue;
-			this.scPowerLine.Value = (int)info.PowerLines- (int)SavedGame.ObfuscationValue;
-			this.scScore.Value = (int)info.Score - (int)SavedGame.ObfuscationValue;
+			this.scMissles.Value = info.Missles-SavedGame.ObfuscationValue;
+			this.scPowerLine.Value = info.PowerLines-SavedGame.ObfuscationValue;
+			this.scScore.Value = info.Score-SavedGame.ObfuscationValue;
 		}
 		/// <summary>
 		/// Rebuilds every field from the 6502 base, so Easy adds 0, Normal 1 and Hard 2.
