@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TakatisSC
 {
 	/// <summary>
-	/// ZusammenFfassung für MainDlg.
+	/// Zusammenfassung für MainDlg.
 	/// </summary>
 	public partial class MainDlg : System.Windows.Forms.Form
 	{
