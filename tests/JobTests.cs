@@ -8,7 +8,7 @@ using Xunit;
 namespace TakatisSC.Tests
 {
 	/// <summary>
-	/// One test a job in ../shared/JOBS.md, then the save-file rules they rest on.
+	/// One test for each job the program offers, then the save-file rules they rest on.
 	/// </summary>
 	public class JobTests
 	{
